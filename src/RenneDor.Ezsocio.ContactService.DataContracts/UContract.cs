@@ -1,0 +1,6 @@
+namespace RenneDor.Ezsocio.ContactService.DataContracts
+{
+    public class UContract
+    {
+    }
+}

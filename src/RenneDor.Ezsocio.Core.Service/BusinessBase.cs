@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace RenneDor.Ezsocio.Core.Service
+{
+    [DataContract]
+    public abstract class BusinessBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RenneDor.Ezsocio.DataEntities
+{
+    public class Game
+    {
+    }
+}
