@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 
 namespace RenneDor.Ezsocio.BusinessObjects
 {
+    [DataContract]
     public abstract class Commentable
     {
         protected readonly List<CommentContract> commentContracts = new List<CommentContract>();
