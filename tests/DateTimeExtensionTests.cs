@@ -30,10 +30,7 @@ namespace RenneDor.Ezsocio.BusinessObjects.Tests
         {
             DateTime zero = DateTimeExtension.TodayZeroHour;
 
-            Assert.Equal(DateTime.Today, zero.Date);
-            Assert.Equal(0, zero.Hour);
-            Assert.Equal(0, zero.Minute);
-            Assert.Equal(0, zero.Second);
+            Assert.Equal(DateTime.Today, zero);
         }
     }
 }

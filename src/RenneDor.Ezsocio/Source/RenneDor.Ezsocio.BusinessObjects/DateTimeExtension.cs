@@ -40,6 +40,8 @@ namespace RenneDor.Ezsocio.BusinessObjects
                 if (result.Second != 0)
                     result = result.AddSeconds(-result.Second);
 
+                result = result.AddTicks(-(result.Ticks % TimeSpan.TicksPerSecond));
+
                 return result;
             }
         }
